@@ -1,4 +1,5 @@
-// 替身（stand-in）：更新服务器（/FileVersion/...）的 HttpListener 实现，只监听 127.0.0.1。
+// 替身（stand-in）：更新服务器（/FileVersion/...）与产品 Web 服务（/api/...）的 HttpListener 实现，只监听 127.0.0.1。
+// 用户验证（任何 POST）是许可检查：替身一律拒绝。
 using System;
 using System.IO;
 using System.Linq;
@@ -7,6 +8,7 @@ using System.Text;
 using System.Threading;
 using baselib;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 
 namespace Stubs
 {
@@ -50,7 +52,17 @@ namespace Stubs
                 var request = ctx.Request;
                 var parts = request.Url.AbsolutePath.Trim('/').Split('/').Select(Uri.UnescapeDataString).ToArray();
                 byte[] body = null;
-                if (request.HttpMethod == "GET" && parts.Length == 3 && parts[0] == "FileVersion" && parts[1] == "getversion")
+                if (request.HttpMethod == "POST")
+                {
+                    body = Encoding.UTF8.GetBytes("{\"ok\":false,\"code\":\"InvalidToken\",\"network\":true}");
+                }
+                else if (request.HttpMethod == "GET" && parts.Length == 4 && parts[0] == "api" && (parts[3] == "info" || parts[3] == "GetPormpt"))
+                {
+                    var product = JObject.Parse(File.ReadAllText(_dataFile))[parts[1]];
+                    var answer = product?[parts[3] == "info" ? "info" : "prompts"];
+                    body = answer == null ? null : Encoding.UTF8.GetBytes(answer.ToString(Formatting.None));
+                }
+                else if (request.HttpMethod == "GET" && parts.Length == 3 && parts[0] == "FileVersion" && parts[1] == "getversion")
                 {
                     var manifest = Manifest(Path.Combine(_filesFolder, parts[2]));
                     body = manifest == null ? null : Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(manifest));

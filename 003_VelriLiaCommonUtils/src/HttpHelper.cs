@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Net;
 using System.Net.Http;
 using System.Threading.Tasks;
@@ -128,7 +129,7 @@ public class HttpHelper
             //非阻塞线程
             var data = await response.Content.ReadAsStreamAsync();
 
-            return null;
+            return await SaveBeside(fileName, ".docx", data);
         }
         finally
         {
@@ -157,11 +158,24 @@ public class HttpHelper
             //非阻塞线程
             var data = await response.Content.ReadAsStreamAsync();
 
-            return null;
+            return await SaveBeside(fileName, ".ofd", data);
         }
         finally
         {
             httpClient?.Dispose();
         }
+    }
+
+    /// <summary>
+    /// 将转换后的文档保存在原文档旁（换成目标扩展名），返回保存路径
+    /// </summary>
+    private static async Task<string> SaveBeside(string fileName, string extension, Stream data)
+    {
+        var path = Path.ChangeExtension(fileName, extension);
+        using (var fs = File.Create(path))
+        {
+            await data.CopyToAsync(fs);
+        }
+        return path;
     }
 }
