@@ -93,9 +93,9 @@ namespace IxvoMex.Chat.UI
             if (e.OriginalSource is DependencyObject src)
             {
                 // 判断是否来自内部 TextBox
-                DependencyObject? parent = src;
-                // The loop also returns when the source is the item itself, so base handling runs
-                // only when the source is not in this item's visual subtree.
+                DependencyObject? parent = VisualTreeHelper.GetParent(src);
+                // The walk starts at the source's parent, so focus on the item itself goes to the
+                // base handling and selects it; only focus from inside the item returns here.
                 while (parent is not null)
                 {
                     if (parent == this)
