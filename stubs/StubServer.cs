@@ -1,4 +1,4 @@
-// 替身（stand-in）：更新服务器（/FileVersion/...）与产品 Web 服务（/api/...）的 HttpListener 实现，只监听 127.0.0.1。
+// 替身（stand-in）：更新服务器（/FileVersion/...）与产品 Web 服务（/api/...）的 HttpListener 实现，只监听本机（127.0.0.1 与 localhost）。
 // 用户验证（任何 POST）是许可检查：替身一律拒绝。
 using System;
 using System.IO;
@@ -23,6 +23,7 @@ namespace Stubs
             _filesFolder = Path.GetFullPath(filesFolder);
             _dataFile = dataFile;
             _listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            _listener.Prefixes.Add("http://localhost:" + port + "/");
             _listener.Start();
             new Thread(Loop) { IsBackground = true }.Start();
         }
