@@ -38,6 +38,7 @@ namespace AutoUpdateClient
         private const string InstalledProductCode = "{1F0F3344-4593-4D33-9129-9FDF20E3972F}";
         private int needDwonLoadSize;
         private int currDwonLoadSize;
+        private int downLoadDirWarned;
         private baselib.TotalFileVersion tv;
         private baselib.TotalFileVersion tvlocal;
         private List<baselib.FileUnit> needUpdateFiles;
@@ -122,7 +123,9 @@ namespace AutoUpdateClient
                 catch (Exception e)
                 {
                     baselib.LogHelper.WriteError("创建下载目录失败，回退到程序目录：" + dir, e);
-                    MessageBox.Show("无法创建下载目录：" + dir + "\r\n" + e.Message + "\r\n将改为使用程序目录下载。");
+                    //该属性会被反复读取（含并行下载中），提示只弹一次
+                    if (Interlocked.Exchange(ref downLoadDirWarned, 1) == 0)
+                        MessageBox.Show("无法创建下载目录：" + dir + "\r\n" + e.Message + "\r\n将改为使用程序目录下载。");
                     return GetCurrDir();
                 }
                 
@@ -298,6 +301,8 @@ namespace AutoUpdateClient
         private void AutoUpdate(List<baselib.FileUnit> needUpdateFiles)
         {
             ShutdownMainProgram();
+            //重试时进度从零开始计
+            Interlocked.Exchange(ref currDwonLoadSize, 0);
 
             string downloadUrl = ServerUrl + "/FileVersion/DownLoad";
 
@@ -498,9 +503,9 @@ namespace AutoUpdateClient
                     var exitCode = p.ExitCode;
                     baselib.LogHelper.WriteInfo(string.Format("setup.exe 安装结束，退出码：{0}", exitCode));
 
-                    if (exitCode == 0)
+                    if (exitCode == 0 || exitCode == 3010)
                     {
-                        //退出码 0 时再校验已注册版本与 msi 版本是否一致，识别未真正生效的安装
+                        //退出码 0 或 3010（安装成功但需重启）时再校验已注册版本与 msi 版本是否一致，识别未真正生效的安装
                         if (VerifyInstalled())
                         {
                             return true;
