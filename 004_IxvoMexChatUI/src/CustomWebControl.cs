@@ -215,7 +215,8 @@ namespace IxvoMex.Chat.UI
 
         private void EnsureWebView2InVisualTree()
         {
-            if (_webView2 != null)
+            // Once disposed, no new WebView2 is created (content changes and captures included).
+            if (_webView2 != null || _webViewDisposed)
                 return;
 
             _webView2 = new WebView2

@@ -73,6 +73,7 @@ namespace IxvoMex.Chat.UI
             using (System.IO.MemoryStream stream = new System.IO.MemoryStream())
             {
                 bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+                stream.Position = 0;
                 result.BeginInit();
                 result.StreamSource = stream;
                 // OnLoad makes EndInit read the whole stream now, so the image stays usable after
@@ -111,17 +112,17 @@ namespace IxvoMex.Chat.UI
                             return src;
 
                         case "pdf":
-                            return Bitmap2BitmapImage(Resource1.PDF);
+                            using (var icon = Resource1.PDF) return Bitmap2BitmapImage(icon);
 
                         case "doc":
                         case "docx":
-                            return Bitmap2BitmapImage(Resource1.PDF);
+                            using (var icon = Resource1.PDF) return Bitmap2BitmapImage(icon);
 
                         case "xls":
                         case "xlsx":
-                            return Bitmap2BitmapImage(Resource1.Excel);
+                            using (var icon = Resource1.Excel) return Bitmap2BitmapImage(icon);
                         default:
-                            return Bitmap2BitmapImage(Resource1.PDF);
+                            using (var icon = Resource1.PDF) return Bitmap2BitmapImage(icon);
                     }
                 }
                 catch (Exception e)
@@ -131,7 +132,7 @@ namespace IxvoMex.Chat.UI
             }
             else
             {
-                return Bitmap2BitmapImage(Resource1.KHub);//picture is deleted, return default khub browser
+                using (var icon = Resource1.KHub) return Bitmap2BitmapImage(icon);//picture is deleted, return default khub browser
             }
             return null;
         }
