@@ -295,7 +295,7 @@ namespace AutoUpdateClient
         {
             Interlocked.Add(ref currDwonLoadSize, DwonLoadSize);
             this.Dispatcher.BeginInvoke(new Action(() => { downPercent.Value = 
-                ((double)currDwonLoadSize / (double)needDwonLoadSize)*100.00; }));
+                ((double)currDwonLoadSize / needDwonLoadSize)*100.00; }));
         }
 
         private void AutoUpdate(List<baselib.FileUnit> needUpdateFiles)
@@ -686,11 +686,11 @@ namespace AutoUpdateClient
                     }
                     catch (System.ComponentModel.Win32Exception Win32ExceptionHandle)
                     {
-                        MessageBox.Show(Win32ExceptionHandle.Message.ToString());
+                        MessageBox.Show(Win32ExceptionHandle.Message);
                     }
                     catch (InvalidOperationException InvalidOperation)
                     {
-                        MessageBox.Show(InvalidOperation.Message.ToString());
+                        MessageBox.Show(InvalidOperation.Message);
                     }
                 }
             }
