@@ -324,9 +324,7 @@ public class InfoUtils
         var infoUrl = string.Format(webUrl, product, AppInfo.InterfaceKey);
         var content = await HttpHelper.GetAsync(infoUrl);
 
-        var promptData = DeserializePromptTemp(content);
-
-        return promptData;
+        return DeserializePromptTemp(content);
     }
 
 
